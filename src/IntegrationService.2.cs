@@ -9,6 +9,92 @@ namespace BraneRen.IntegrationWebService {
     
     public partial class IntegrationService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
+        private System.Threading.SendOrPostCallback SaveOrgUnitOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeleteOrgUnitOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeleteIdentifierOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetIdentifierPrivilegesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddPersonIdentifierOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ChangePersonIdentifierOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetTerritoriesHierarhyOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetTerritorySubItemsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetEventsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetPersonExtraFieldTemplatesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetVisitorExtraFieldTemplatesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetVehicleExtraFieldTemplatesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetPersonExtraFieldValueOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetPersonExtraFieldValueStringOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetPersonExtraFieldValueOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetPersonExtraFieldValuesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetPersonExtraFieldValuesOperationCompleted;
+        
+        /// <remarks/>
+        public event SaveOrgUnitCompletedEventHandler SaveOrgUnitCompleted;
+        
+        /// <remarks/>
+        public event DeleteOrgUnitCompletedEventHandler DeleteOrgUnitCompleted;
+        
+        /// <remarks/>
+        public event DeleteIdentifierCompletedEventHandler DeleteIdentifierCompleted;
+        
+        /// <remarks/>
+        public event SetIdentifierPrivilegesCompletedEventHandler SetIdentifierPrivilegesCompleted;
+        
+        /// <remarks/>
+        public event AddPersonIdentifierCompletedEventHandler AddPersonIdentifierCompleted;
+        
+        /// <remarks/>
+        public event ChangePersonIdentifierCompletedEventHandler ChangePersonIdentifierCompleted;
+        
+        /// <remarks/>
+        public event GetTerritoriesHierarhyCompletedEventHandler GetTerritoriesHierarhyCompleted;
+        
+        /// <remarks/>
+        public event GetTerritorySubItemsCompletedEventHandler GetTerritorySubItemsCompleted;
+        
+        /// <remarks/>
+        public event GetEventsCompletedEventHandler GetEventsCompleted;
+        
+        /// <remarks/>
+        public event GetPersonExtraFieldTemplatesCompletedEventHandler GetPersonExtraFieldTemplatesCompleted;
+        
+        /// <remarks/>
+        public event GetVisitorExtraFieldTemplatesCompletedEventHandler GetVisitorExtraFieldTemplatesCompleted;
+        
+        /// <remarks/>
+        public event GetVehicleExtraFieldTemplatesCompletedEventHandler GetVehicleExtraFieldTemplatesCompleted;
+        
+        /// <remarks/>
+        public event GetPersonExtraFieldValueCompletedEventHandler GetPersonExtraFieldValueCompleted;
+        
+        /// <remarks/>
+        public event GetPersonExtraFieldValueStringCompletedEventHandler GetPersonExtraFieldValueStringCompleted;
+        
+        /// <remarks/>
+        public event SetPersonExtraFieldValueCompletedEventHandler SetPersonExtraFieldValueCompleted;
+        
+        /// <remarks/>
+        public event GetPersonExtraFieldValuesCompletedEventHandler GetPersonExtraFieldValuesCompleted;
+        
+        /// <remarks/>
+        public event SetPersonExtraFieldValuesCompletedEventHandler SetPersonExtraFieldValuesCompleted;
+        
+        
         /// <summary>
         /// These strings go on the wire exactly as written, as the SOAPAction header and as the
         /// namespace of the request and response elements. Editing them changes every request this
@@ -579,6 +665,448 @@ namespace BraneRen.IntegrationWebService {
         /// </summary>
         public void SetPersonExtraFieldValuesAsync(System.Guid personEditSessionID, ExtraFieldValue[] values) {
             this.SetPersonExtraFieldValuesAsync(personEditSessionID, values, null);
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void SaveOrgUnitCompletedEventHandler(object sender, SaveOrgUnitCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveOrgUnitCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SaveOrgUnitCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BaseResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((BaseResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void DeleteOrgUnitCompletedEventHandler(object sender, DeleteOrgUnitCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class DeleteOrgUnitCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal DeleteOrgUnitCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BaseResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((BaseResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void DeleteIdentifierCompletedEventHandler(object sender, DeleteIdentifierCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class DeleteIdentifierCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal DeleteIdentifierCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BaseResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((BaseResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void SetIdentifierPrivilegesCompletedEventHandler(object sender, SetIdentifierPrivilegesCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SetIdentifierPrivilegesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SetIdentifierPrivilegesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BaseResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((BaseResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void AddPersonIdentifierCompletedEventHandler(object sender, AddPersonIdentifierCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class AddPersonIdentifierCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal AddPersonIdentifierCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BaseResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((BaseResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void ChangePersonIdentifierCompletedEventHandler(object sender, ChangePersonIdentifierCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ChangePersonIdentifierCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal ChangePersonIdentifierCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BaseResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((BaseResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetTerritoriesHierarhyCompletedEventHandler(object sender, GetTerritoriesHierarhyCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetTerritoriesHierarhyCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetTerritoriesHierarhyCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public Territory[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Territory[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetTerritorySubItemsCompletedEventHandler(object sender, GetTerritorySubItemsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetTerritorySubItemsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetTerritorySubItemsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BaseTerritory[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((BaseTerritory[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetEventsCompletedEventHandler(object sender, GetEventsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetEventsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetEventsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public EventsHistoryResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((EventsHistoryResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetPersonExtraFieldTemplatesCompletedEventHandler(object sender, GetPersonExtraFieldTemplatesCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetPersonExtraFieldTemplatesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetPersonExtraFieldTemplatesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public PersonExtraFieldTemplate[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((PersonExtraFieldTemplate[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetVisitorExtraFieldTemplatesCompletedEventHandler(object sender, GetVisitorExtraFieldTemplatesCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetVisitorExtraFieldTemplatesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetVisitorExtraFieldTemplatesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public PersonExtraFieldTemplate[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((PersonExtraFieldTemplate[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetVehicleExtraFieldTemplatesCompletedEventHandler(object sender, GetVehicleExtraFieldTemplatesCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetVehicleExtraFieldTemplatesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetVehicleExtraFieldTemplatesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public PersonExtraFieldTemplate[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((PersonExtraFieldTemplate[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetPersonExtraFieldValueCompletedEventHandler(object sender, GetPersonExtraFieldValueCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetPersonExtraFieldValueCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetPersonExtraFieldValueCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ObjectResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ObjectResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetPersonExtraFieldValueStringCompletedEventHandler(object sender, GetPersonExtraFieldValueStringCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetPersonExtraFieldValueStringCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetPersonExtraFieldValueStringCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public StringResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((StringResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void SetPersonExtraFieldValueCompletedEventHandler(object sender, SetPersonExtraFieldValueCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SetPersonExtraFieldValueCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SetPersonExtraFieldValueCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BaseResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((BaseResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetPersonExtraFieldValuesCompletedEventHandler(object sender, GetPersonExtraFieldValuesCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetPersonExtraFieldValuesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetPersonExtraFieldValuesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ExtraFieldValue[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ExtraFieldValue[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void SetPersonExtraFieldValuesCompletedEventHandler(object sender, SetPersonExtraFieldValuesCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SetPersonExtraFieldValuesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SetPersonExtraFieldValuesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BaseResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((BaseResult)(this.results[0]));
+            }
         }
     }
 }

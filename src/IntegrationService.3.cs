@@ -9,6 +9,92 @@ namespace BraneRen.IntegrationWebService {
     
     public partial class IntegrationService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
+        private System.Threading.SendOrPostCallback ValidateExtraFieldValueOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback FindVisitorRequestOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAcceptedVisitorRequestsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetPersonVisitorRequestsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ActivateVisitorRequestOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CloseVisitorRequestOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CloseAllActiveVisitorRequestsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetPersonsChangedAfterOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetPersonsDeletedAfterOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback FindPeopleOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback FindVisitorsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback FindVehicleOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback FindInBlackListOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetBlackListOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddToBlackListOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RemoveFromBlackListOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAccessSchedulesOperationCompleted;
+        
+        /// <remarks/>
+        public event ValidateExtraFieldValueCompletedEventHandler ValidateExtraFieldValueCompleted;
+        
+        /// <remarks/>
+        public event FindVisitorRequestCompletedEventHandler FindVisitorRequestCompleted;
+        
+        /// <remarks/>
+        public event GetAcceptedVisitorRequestsCompletedEventHandler GetAcceptedVisitorRequestsCompleted;
+        
+        /// <remarks/>
+        public event GetPersonVisitorRequestsCompletedEventHandler GetPersonVisitorRequestsCompleted;
+        
+        /// <remarks/>
+        public event ActivateVisitorRequestCompletedEventHandler ActivateVisitorRequestCompleted;
+        
+        /// <remarks/>
+        public event CloseVisitorRequestCompletedEventHandler CloseVisitorRequestCompleted;
+        
+        /// <remarks/>
+        public event CloseAllActiveVisitorRequestsCompletedEventHandler CloseAllActiveVisitorRequestsCompleted;
+        
+        /// <remarks/>
+        public event GetPersonsChangedAfterCompletedEventHandler GetPersonsChangedAfterCompleted;
+        
+        /// <remarks/>
+        public event GetPersonsDeletedAfterCompletedEventHandler GetPersonsDeletedAfterCompleted;
+        
+        /// <remarks/>
+        public event FindPeopleCompletedEventHandler FindPeopleCompleted;
+        
+        /// <remarks/>
+        public event FindVisitorsCompletedEventHandler FindVisitorsCompleted;
+        
+        /// <remarks/>
+        public event FindVehicleCompletedEventHandler FindVehicleCompleted;
+        
+        /// <remarks/>
+        public event FindInBlackListCompletedEventHandler FindInBlackListCompleted;
+        
+        /// <remarks/>
+        public event GetBlackListCompletedEventHandler GetBlackListCompleted;
+        
+        /// <remarks/>
+        public event AddToBlackListCompletedEventHandler AddToBlackListCompleted;
+        
+        /// <remarks/>
+        public event RemoveFromBlackListCompletedEventHandler RemoveFromBlackListCompleted;
+        
+        /// <remarks/>
+        public event GetAccessSchedulesCompletedEventHandler GetAccessSchedulesCompleted;
+        
+        
         /// <remarks/>
         public void SetPersonExtraFieldValuesAsync(System.Guid personEditSessionID, ExtraFieldValue[] values, object userState) {
             // The callback delegate is created on first use and kept in a field, so every later
@@ -644,6 +730,448 @@ namespace BraneRen.IntegrationWebService {
             if ((this.GetAccessSchedulesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.GetAccessSchedulesCompleted(this, new GetAccessSchedulesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void ValidateExtraFieldValueCompletedEventHandler(object sender, ValidateExtraFieldValueCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ValidateExtraFieldValueCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal ValidateExtraFieldValueCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BaseResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((BaseResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void FindVisitorRequestCompletedEventHandler(object sender, FindVisitorRequestCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class FindVisitorRequestCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal FindVisitorRequestCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public VisitorRequest Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((VisitorRequest)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetAcceptedVisitorRequestsCompletedEventHandler(object sender, GetAcceptedVisitorRequestsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetAcceptedVisitorRequestsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetAcceptedVisitorRequestsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public VisitorRequest[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((VisitorRequest[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetPersonVisitorRequestsCompletedEventHandler(object sender, GetPersonVisitorRequestsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetPersonVisitorRequestsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetPersonVisitorRequestsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public VisitorRequest[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((VisitorRequest[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void ActivateVisitorRequestCompletedEventHandler(object sender, ActivateVisitorRequestCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ActivateVisitorRequestCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal ActivateVisitorRequestCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BaseResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((BaseResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void CloseVisitorRequestCompletedEventHandler(object sender, CloseVisitorRequestCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class CloseVisitorRequestCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal CloseVisitorRequestCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BaseResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((BaseResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void CloseAllActiveVisitorRequestsCompletedEventHandler(object sender, CloseAllActiveVisitorRequestsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class CloseAllActiveVisitorRequestsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal CloseAllActiveVisitorRequestsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BaseResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((BaseResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetPersonsChangedAfterCompletedEventHandler(object sender, GetPersonsChangedAfterCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetPersonsChangedAfterCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetPersonsChangedAfterCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public Person[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Person[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetPersonsDeletedAfterCompletedEventHandler(object sender, GetPersonsDeletedAfterCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetPersonsDeletedAfterCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetPersonsDeletedAfterCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public System.Guid[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.Guid[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void FindPeopleCompletedEventHandler(object sender, FindPeopleCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class FindPeopleCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal FindPeopleCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public Person[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Person[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void FindVisitorsCompletedEventHandler(object sender, FindVisitorsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class FindVisitorsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal FindVisitorsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public Person[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Person[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void FindVehicleCompletedEventHandler(object sender, FindVehicleCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class FindVehicleCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal FindVehicleCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public Person[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Person[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void FindInBlackListCompletedEventHandler(object sender, FindInBlackListCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class FindInBlackListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal FindInBlackListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public Person[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Person[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetBlackListCompletedEventHandler(object sender, GetBlackListCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetBlackListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetBlackListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public Person[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Person[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void AddToBlackListCompletedEventHandler(object sender, AddToBlackListCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class AddToBlackListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal AddToBlackListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BaseResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((BaseResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void RemoveFromBlackListCompletedEventHandler(object sender, RemoveFromBlackListCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class RemoveFromBlackListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal RemoveFromBlackListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BaseResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((BaseResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetAccessSchedulesCompletedEventHandler(object sender, GetAccessSchedulesCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetAccessSchedulesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetAccessSchedulesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public Schedule[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Schedule[])(this.results[0]));
             }
         }
     }

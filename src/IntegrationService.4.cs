@@ -10,7 +10,7 @@ namespace BraneRen.IntegrationWebService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="IntegrationServiceSoap", Namespace="http://brivimex.example/Brivimex3IntergationService")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="IntegrationServiceSoap", Namespace="http://brivimex.ru/Brivimex3IntergationService")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(byte[][]))]
     public partial class IntegrationService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
@@ -48,7 +48,63 @@ namespace BraneRen.IntegrationWebService {
         
         private System.Threading.SendOrPostCallback CreateTempAccessGroupOperationCompleted;
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivimex.example/Brivimex3IntergationService/GetWorktimeSchedules", RequestNamespace="http://brivimex.example/Brivimex3IntergationService", ResponseNamespace="http://brivimex.example/Brivimex3IntergationService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        private System.Threading.SendOrPostCallback CreateVehicleAccessGroupOperationCompleted;
+        
+        /// <remarks/>
+        public event GetWorktimeSchedulesCompletedEventHandler GetWorktimeSchedulesCompleted;
+        
+        /// <remarks/>
+        public event GetScheduleIntervalsCompletedEventHandler GetScheduleIntervalsCompleted;
+        
+        /// <remarks/>
+        public event CreateAccessScheduleCompletedEventHandler CreateAccessScheduleCompleted;
+        
+        /// <remarks/>
+        public event CreateWorktimeScheduleCompletedEventHandler CreateWorktimeScheduleCompleted;
+        
+        /// <remarks/>
+        public event GetScheduleCompletedEventHandler GetScheduleCompleted;
+        
+        /// <remarks/>
+        public event SaveScheduleCompletedEventHandler SaveScheduleCompleted;
+        
+        /// <remarks/>
+        public event DeleteScheduleCompletedEventHandler DeleteScheduleCompleted;
+        
+        /// <remarks/>
+        public event GetScheduleDetailsCompletedEventHandler GetScheduleDetailsCompleted;
+        
+        /// <remarks/>
+        public event SetScheduleDaysCompletedEventHandler SetScheduleDaysCompleted;
+        
+        /// <remarks/>
+        public event SetScheduleFixCompletedEventHandler SetScheduleFixCompleted;
+        
+        /// <remarks/>
+        public event DeleteScheduleDaysCompletedEventHandler DeleteScheduleDaysCompleted;
+        
+        /// <remarks/>
+        public event GetHolidaysCompletedEventHandler GetHolidaysCompleted;
+        
+        /// <remarks/>
+        public event SetHolidaysCompletedEventHandler SetHolidaysCompleted;
+        
+        /// <remarks/>
+        public event DeleteHolidaysCompletedEventHandler DeleteHolidaysCompleted;
+        
+        /// <remarks/>
+        public event GetAccessGroupsCompletedEventHandler GetAccessGroupsCompleted;
+        
+        /// <remarks/>
+        public event CreateAccessGroupCompletedEventHandler CreateAccessGroupCompleted;
+        
+        /// <remarks/>
+        public event CreateTempAccessGroupCompletedEventHandler CreateTempAccessGroupCompleted;
+        
+        /// <remarks/>
+        public event CreateVehicleAccessGroupCompletedEventHandler CreateVehicleAccessGroupCompleted;
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivimex.ru/Brivimex3IntergationService/GetWorktimeSchedules", RequestNamespace="http://brivimex.ru/Brivimex3IntergationService", ResponseNamespace="http://brivimex.ru/Brivimex3IntergationService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Schedule[] GetWorktimeSchedules(System.Guid sessionID) {
             object[] results = this.Invoke("GetWorktimeSchedules", new object[] {
                         sessionID});
@@ -74,7 +130,7 @@ namespace BraneRen.IntegrationWebService {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivimex.example/Brivimex3IntergationService/GetScheduleIntervals", RequestNamespace="http://brivimex.example/Brivimex3IntergationService", ResponseNamespace="http://brivimex.example/Brivimex3IntergationService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivimex.ru/Brivimex3IntergationService/GetScheduleIntervals", RequestNamespace="http://brivimex.ru/Brivimex3IntergationService", ResponseNamespace="http://brivimex.ru/Brivimex3IntergationService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public TimeInterval[] GetScheduleIntervals(System.Guid sessionID, System.Guid scheduleID, System.DateTime from, System.DateTime to) {
             object[] results = this.Invoke("GetScheduleIntervals", new object[] {
                         sessionID,
@@ -106,7 +162,7 @@ namespace BraneRen.IntegrationWebService {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivimex.example/Brivimex3IntergationService/CreateAccessSchedule", RequestNamespace="http://brivimex.example/Brivimex3IntergationService", ResponseNamespace="http://brivimex.example/Brivimex3IntergationService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivimex.ru/Brivimex3IntergationService/CreateAccessSchedule", RequestNamespace="http://brivimex.ru/Brivimex3IntergationService", ResponseNamespace="http://brivimex.ru/Brivimex3IntergationService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public GuidResult CreateAccessSchedule(System.Guid sessionID, AccessSchedule schedule, ScheduleDay[] days) {
             object[] results = this.Invoke("CreateAccessSchedule", new object[] {
                         sessionID,
@@ -136,7 +192,7 @@ namespace BraneRen.IntegrationWebService {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivimex.example/Brivimex3IntergationService/CreateWorktimeSchedule", RequestNamespace="http://brivimex.example/Brivimex3IntergationService", ResponseNamespace="http://brivimex.example/Brivimex3IntergationService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivimex.ru/Brivimex3IntergationService/CreateWorktimeSchedule", RequestNamespace="http://brivimex.ru/Brivimex3IntergationService", ResponseNamespace="http://brivimex.ru/Brivimex3IntergationService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public GuidResult CreateWorktimeSchedule(System.Guid sessionID, WorktimeSchedule schedule, ScheduleDay[] days) {
             object[] results = this.Invoke("CreateWorktimeSchedule", new object[] {
                         sessionID,
@@ -166,7 +222,7 @@ namespace BraneRen.IntegrationWebService {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivimex.example/Brivimex3IntergationService/GetSchedule", RequestNamespace="http://brivimex.example/Brivimex3IntergationService", ResponseNamespace="http://brivimex.example/Brivimex3IntergationService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivimex.ru/Brivimex3IntergationService/GetSchedule", RequestNamespace="http://brivimex.ru/Brivimex3IntergationService", ResponseNamespace="http://brivimex.ru/Brivimex3IntergationService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Schedule GetSchedule(System.Guid sessionID, System.Guid scheduleID) {
             object[] results = this.Invoke("GetSchedule", new object[] {
                         sessionID,
@@ -194,7 +250,7 @@ namespace BraneRen.IntegrationWebService {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivimex.example/Brivimex3IntergationService/SaveSchedule", RequestNamespace="http://brivimex.example/Brivimex3IntergationService", ResponseNamespace="http://brivimex.example/Brivimex3IntergationService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivimex.ru/Brivimex3IntergationService/SaveSchedule", RequestNamespace="http://brivimex.ru/Brivimex3IntergationService", ResponseNamespace="http://brivimex.ru/Brivimex3IntergationService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public BaseResult SaveSchedule(System.Guid sessionID, Schedule schedule) {
             object[] results = this.Invoke("SaveSchedule", new object[] {
                         sessionID,
@@ -222,7 +278,7 @@ namespace BraneRen.IntegrationWebService {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivimex.example/Brivimex3IntergationService/DeleteSchedule", RequestNamespace="http://brivimex.example/Brivimex3IntergationService", ResponseNamespace="http://brivimex.example/Brivimex3IntergationService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivimex.ru/Brivimex3IntergationService/DeleteSchedule", RequestNamespace="http://brivimex.ru/Brivimex3IntergationService", ResponseNamespace="http://brivimex.ru/Brivimex3IntergationService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public BaseResult DeleteSchedule(System.Guid sessionID, System.Guid scheduleID) {
             object[] results = this.Invoke("DeleteSchedule", new object[] {
                         sessionID,
@@ -250,7 +306,7 @@ namespace BraneRen.IntegrationWebService {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivimex.example/Brivimex3IntergationService/GetScheduleDetails", RequestNamespace="http://brivimex.example/Brivimex3IntergationService", ResponseNamespace="http://brivimex.example/Brivimex3IntergationService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivimex.ru/Brivimex3IntergationService/GetScheduleDetails", RequestNamespace="http://brivimex.ru/Brivimex3IntergationService", ResponseNamespace="http://brivimex.ru/Brivimex3IntergationService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ScheduleDay[] GetScheduleDetails(System.Guid sessionID, System.Guid scheduleID) {
             object[] results = this.Invoke("GetScheduleDetails", new object[] {
                         sessionID,
@@ -278,7 +334,7 @@ namespace BraneRen.IntegrationWebService {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivimex.example/Brivimex3IntergationService/SetScheduleDays", RequestNamespace="http://brivimex.example/Brivimex3IntergationService", ResponseNamespace="http://brivimex.example/Brivimex3IntergationService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivimex.ru/Brivimex3IntergationService/SetScheduleDays", RequestNamespace="http://brivimex.ru/Brivimex3IntergationService", ResponseNamespace="http://brivimex.ru/Brivimex3IntergationService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public BaseResult SetScheduleDays(System.Guid sessionID, System.Guid scheduleID, ScheduleDay[] days) {
             object[] results = this.Invoke("SetScheduleDays", new object[] {
                         sessionID,
@@ -308,7 +364,7 @@ namespace BraneRen.IntegrationWebService {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivimex.example/Brivimex3IntergationService/SetScheduleFix", RequestNamespace="http://brivimex.example/Brivimex3IntergationService", ResponseNamespace="http://brivimex.example/Brivimex3IntergationService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivimex.ru/Brivimex3IntergationService/SetScheduleFix", RequestNamespace="http://brivimex.ru/Brivimex3IntergationService", ResponseNamespace="http://brivimex.ru/Brivimex3IntergationService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public BaseResult SetScheduleFix(System.Guid sessionID, System.Guid scheduleID, ScheduleFix[] fixes) {
             object[] results = this.Invoke("SetScheduleFix", new object[] {
                         sessionID,
@@ -338,7 +394,7 @@ namespace BraneRen.IntegrationWebService {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivimex.example/Brivimex3IntergationService/DeleteScheduleDays", RequestNamespace="http://brivimex.example/Brivimex3IntergationService", ResponseNamespace="http://brivimex.example/Brivimex3IntergationService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivimex.ru/Brivimex3IntergationService/DeleteScheduleDays", RequestNamespace="http://brivimex.ru/Brivimex3IntergationService", ResponseNamespace="http://brivimex.ru/Brivimex3IntergationService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public BaseResult DeleteScheduleDays(System.Guid sessionID, System.Guid scheduleID, System.DateTime[] days) {
             object[] results = this.Invoke("DeleteScheduleDays", new object[] {
                         sessionID,
@@ -368,7 +424,7 @@ namespace BraneRen.IntegrationWebService {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivimex.example/Brivimex3IntergationService/GetHolidays", RequestNamespace="http://brivimex.example/Brivimex3IntergationService", ResponseNamespace="http://brivimex.example/Brivimex3IntergationService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivimex.ru/Brivimex3IntergationService/GetHolidays", RequestNamespace="http://brivimex.ru/Brivimex3IntergationService", ResponseNamespace="http://brivimex.ru/Brivimex3IntergationService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Holiday[] GetHolidays(System.Guid sessionID) {
             object[] results = this.Invoke("GetHolidays", new object[] {
                         sessionID});
@@ -394,7 +450,7 @@ namespace BraneRen.IntegrationWebService {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivimex.example/Brivimex3IntergationService/SetHolidays", RequestNamespace="http://brivimex.example/Brivimex3IntergationService", ResponseNamespace="http://brivimex.example/Brivimex3IntergationService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivimex.ru/Brivimex3IntergationService/SetHolidays", RequestNamespace="http://brivimex.ru/Brivimex3IntergationService", ResponseNamespace="http://brivimex.ru/Brivimex3IntergationService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public BaseResult SetHolidays(System.Guid sessionID, Holiday[] holidays) {
             object[] results = this.Invoke("SetHolidays", new object[] {
                         sessionID,
@@ -422,7 +478,7 @@ namespace BraneRen.IntegrationWebService {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivimex.example/Brivimex3IntergationService/DeleteHolidays", RequestNamespace="http://brivimex.example/Brivimex3IntergationService", ResponseNamespace="http://brivimex.example/Brivimex3IntergationService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivimex.ru/Brivimex3IntergationService/DeleteHolidays", RequestNamespace="http://brivimex.ru/Brivimex3IntergationService", ResponseNamespace="http://brivimex.ru/Brivimex3IntergationService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public BaseResult DeleteHolidays(System.Guid sessionID, Holiday[] holidays) {
             object[] results = this.Invoke("DeleteHolidays", new object[] {
                         sessionID,
@@ -450,7 +506,7 @@ namespace BraneRen.IntegrationWebService {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivimex.example/Brivimex3IntergationService/GetAccessGroups", RequestNamespace="http://brivimex.example/Brivimex3IntergationService", ResponseNamespace="http://brivimex.example/Brivimex3IntergationService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivimex.ru/Brivimex3IntergationService/GetAccessGroups", RequestNamespace="http://brivimex.ru/Brivimex3IntergationService", ResponseNamespace="http://brivimex.ru/Brivimex3IntergationService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public AccessGroup[] GetAccessGroups(System.Guid sessionID) {
             object[] results = this.Invoke("GetAccessGroups", new object[] {
                         sessionID});
@@ -476,7 +532,7 @@ namespace BraneRen.IntegrationWebService {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivimex.example/Brivimex3IntergationService/CreateAccessGroup", RequestNamespace="http://brivimex.example/Brivimex3IntergationService", ResponseNamespace="http://brivimex.example/Brivimex3IntergationService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivimex.ru/Brivimex3IntergationService/CreateAccessGroup", RequestNamespace="http://brivimex.ru/Brivimex3IntergationService", ResponseNamespace="http://brivimex.ru/Brivimex3IntergationService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public GuidResult CreateAccessGroup(System.Guid sessionID, string groupName, System.Guid scheduleID, System.Guid[] territories) {
             object[] results = this.Invoke("CreateAccessGroup", new object[] {
                         sessionID,
@@ -508,7 +564,7 @@ namespace BraneRen.IntegrationWebService {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivimex.example/Brivimex3IntergationService/CreateTempAccessGroup", RequestNamespace="http://brivimex.example/Brivimex3IntergationService", ResponseNamespace="http://brivimex.example/Brivimex3IntergationService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivimex.ru/Brivimex3IntergationService/CreateTempAccessGroup", RequestNamespace="http://brivimex.ru/Brivimex3IntergationService", ResponseNamespace="http://brivimex.ru/Brivimex3IntergationService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public GuidResult CreateTempAccessGroup(System.Guid sessionID, System.Guid scheduleID, System.Guid[] territories) {
             object[] results = this.Invoke("CreateTempAccessGroup", new object[] {
                         sessionID,
@@ -538,7 +594,7 @@ namespace BraneRen.IntegrationWebService {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivimex.example/Brivimex3IntergationService/CreateVehicleAccessGroup", RequestNamespace="http://brivimex.example/Brivimex3IntergationService", ResponseNamespace="http://brivimex.example/Brivimex3IntergationService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivimex.ru/Brivimex3IntergationService/CreateVehicleAccessGroup", RequestNamespace="http://brivimex.ru/Brivimex3IntergationService", ResponseNamespace="http://brivimex.ru/Brivimex3IntergationService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public GuidResult CreateVehicleAccessGroup(System.Guid sessionID, string groupName, System.Guid scheduleID, System.Guid[] territories) {
             object[] results = this.Invoke("CreateVehicleAccessGroup", new object[] {
                         sessionID,
@@ -550,6 +606,474 @@ namespace BraneRen.IntegrationWebService {
         
         public void CreateVehicleAccessGroupAsync(System.Guid sessionID, string groupName, System.Guid scheduleID, System.Guid[] territories) {
             this.CreateVehicleAccessGroupAsync(sessionID, groupName, scheduleID, territories, null);
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetWorktimeSchedulesCompletedEventHandler(object sender, GetWorktimeSchedulesCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetWorktimeSchedulesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetWorktimeSchedulesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public Schedule[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Schedule[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetScheduleIntervalsCompletedEventHandler(object sender, GetScheduleIntervalsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetScheduleIntervalsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetScheduleIntervalsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public TimeInterval[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TimeInterval[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void CreateAccessScheduleCompletedEventHandler(object sender, CreateAccessScheduleCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class CreateAccessScheduleCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal CreateAccessScheduleCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public GuidResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GuidResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void CreateWorktimeScheduleCompletedEventHandler(object sender, CreateWorktimeScheduleCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class CreateWorktimeScheduleCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal CreateWorktimeScheduleCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public GuidResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GuidResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetScheduleCompletedEventHandler(object sender, GetScheduleCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetScheduleCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetScheduleCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public Schedule Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Schedule)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void SaveScheduleCompletedEventHandler(object sender, SaveScheduleCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveScheduleCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SaveScheduleCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BaseResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((BaseResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void DeleteScheduleCompletedEventHandler(object sender, DeleteScheduleCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class DeleteScheduleCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal DeleteScheduleCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BaseResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((BaseResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetScheduleDetailsCompletedEventHandler(object sender, GetScheduleDetailsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetScheduleDetailsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetScheduleDetailsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ScheduleDay[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ScheduleDay[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void SetScheduleDaysCompletedEventHandler(object sender, SetScheduleDaysCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SetScheduleDaysCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SetScheduleDaysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BaseResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((BaseResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void SetScheduleFixCompletedEventHandler(object sender, SetScheduleFixCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SetScheduleFixCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SetScheduleFixCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BaseResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((BaseResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void DeleteScheduleDaysCompletedEventHandler(object sender, DeleteScheduleDaysCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class DeleteScheduleDaysCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal DeleteScheduleDaysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BaseResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((BaseResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetHolidaysCompletedEventHandler(object sender, GetHolidaysCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetHolidaysCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetHolidaysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public Holiday[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Holiday[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void SetHolidaysCompletedEventHandler(object sender, SetHolidaysCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SetHolidaysCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SetHolidaysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BaseResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((BaseResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void DeleteHolidaysCompletedEventHandler(object sender, DeleteHolidaysCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class DeleteHolidaysCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal DeleteHolidaysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BaseResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((BaseResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetAccessGroupsCompletedEventHandler(object sender, GetAccessGroupsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetAccessGroupsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetAccessGroupsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public AccessGroup[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((AccessGroup[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void CreateAccessGroupCompletedEventHandler(object sender, CreateAccessGroupCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class CreateAccessGroupCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal CreateAccessGroupCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public GuidResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GuidResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void CreateTempAccessGroupCompletedEventHandler(object sender, CreateTempAccessGroupCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class CreateTempAccessGroupCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal CreateTempAccessGroupCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public GuidResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GuidResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void CreateVehicleAccessGroupCompletedEventHandler(object sender, CreateVehicleAccessGroupCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class CreateVehicleAccessGroupCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal CreateVehicleAccessGroupCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public GuidResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GuidResult)(this.results[0]));
+            }
         }
     }
 }

@@ -10,6 +10,92 @@ namespace BraneRen.IntegrationWebService {
     
     public partial class IntegrationService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
+        private System.Threading.SendOrPostCallback CreateVehicleTempAccessGroupOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeleteAccessGroupOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetSubAccessGroupsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddSubAccessGroupOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeleteSubAccessGroupOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetInheritedAccessGroupsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetInheritedAccessGroupsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetRootTerritoryOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetTerritoryOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetRootOrgUnitOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetDomainsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreateVisitorRequestOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeleteIssuedVisitorRequestOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetIssuedVisitorRequestsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetVisitorRequestsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetVisitorRequestOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetVisitorRequestWithAuditOperationCompleted;
+        
+        /// <remarks/>
+        public event CreateVehicleTempAccessGroupCompletedEventHandler CreateVehicleTempAccessGroupCompleted;
+        
+        /// <remarks/>
+        public event DeleteAccessGroupCompletedEventHandler DeleteAccessGroupCompleted;
+        
+        /// <remarks/>
+        public event GetSubAccessGroupsCompletedEventHandler GetSubAccessGroupsCompleted;
+        
+        /// <remarks/>
+        public event AddSubAccessGroupCompletedEventHandler AddSubAccessGroupCompleted;
+        
+        /// <remarks/>
+        public event DeleteSubAccessGroupCompletedEventHandler DeleteSubAccessGroupCompleted;
+        
+        /// <remarks/>
+        public event GetInheritedAccessGroupsCompletedEventHandler GetInheritedAccessGroupsCompleted;
+        
+        /// <remarks/>
+        public event SetInheritedAccessGroupsCompletedEventHandler SetInheritedAccessGroupsCompleted;
+        
+        /// <remarks/>
+        public event GetRootTerritoryCompletedEventHandler GetRootTerritoryCompleted;
+        
+        /// <remarks/>
+        public event GetTerritoryCompletedEventHandler GetTerritoryCompleted;
+        
+        /// <remarks/>
+        public event GetRootOrgUnitCompletedEventHandler GetRootOrgUnitCompleted;
+        
+        /// <remarks/>
+        public event GetDomainsCompletedEventHandler GetDomainsCompleted;
+        
+        /// <remarks/>
+        public event CreateVisitorRequestCompletedEventHandler CreateVisitorRequestCompleted;
+        
+        /// <remarks/>
+        public event DeleteIssuedVisitorRequestCompletedEventHandler DeleteIssuedVisitorRequestCompleted;
+        
+        /// <remarks/>
+        public event GetIssuedVisitorRequestsCompletedEventHandler GetIssuedVisitorRequestsCompleted;
+        
+        /// <remarks/>
+        public event GetVisitorRequestsCompletedEventHandler GetVisitorRequestsCompleted;
+        
+        /// <remarks/>
+        public event GetVisitorRequestCompletedEventHandler GetVisitorRequestCompleted;
+        
+        /// <remarks/>
+        public event GetVisitorRequestWithAuditCompletedEventHandler GetVisitorRequestWithAuditCompleted;
+        
+        
         /// <remarks/>
         public void CreateVehicleAccessGroupAsync(System.Guid sessionID, string groupName, System.Guid scheduleID, System.Guid[] territories, object userState) {
             // The callback delegate is built once per proxy instance and reused by every later
@@ -636,6 +722,448 @@ namespace BraneRen.IntegrationWebService {
             // With null as userState, overlapping audit fetches cannot be told apart in the
             // Completed handler.
             this.GetVisitorRequestWithAuditAsync(sessionID, requestID, null);
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void CreateVehicleTempAccessGroupCompletedEventHandler(object sender, CreateVehicleTempAccessGroupCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class CreateVehicleTempAccessGroupCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal CreateVehicleTempAccessGroupCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public GuidResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GuidResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void DeleteAccessGroupCompletedEventHandler(object sender, DeleteAccessGroupCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class DeleteAccessGroupCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal DeleteAccessGroupCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BaseResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((BaseResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetSubAccessGroupsCompletedEventHandler(object sender, GetSubAccessGroupsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetSubAccessGroupsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetSubAccessGroupsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public SubAccessGroup[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SubAccessGroup[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void AddSubAccessGroupCompletedEventHandler(object sender, AddSubAccessGroupCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class AddSubAccessGroupCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal AddSubAccessGroupCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public GuidResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GuidResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void DeleteSubAccessGroupCompletedEventHandler(object sender, DeleteSubAccessGroupCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class DeleteSubAccessGroupCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal DeleteSubAccessGroupCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BaseResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((BaseResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetInheritedAccessGroupsCompletedEventHandler(object sender, GetInheritedAccessGroupsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetInheritedAccessGroupsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetInheritedAccessGroupsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public System.Guid[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.Guid[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void SetInheritedAccessGroupsCompletedEventHandler(object sender, SetInheritedAccessGroupsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SetInheritedAccessGroupsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SetInheritedAccessGroupsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BaseResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((BaseResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetRootTerritoryCompletedEventHandler(object sender, GetRootTerritoryCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetRootTerritoryCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetRootTerritoryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public Territory Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Territory)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetTerritoryCompletedEventHandler(object sender, GetTerritoryCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetTerritoryCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetTerritoryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public Territory Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Territory)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetRootOrgUnitCompletedEventHandler(object sender, GetRootOrgUnitCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetRootOrgUnitCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetRootOrgUnitCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public OrgUnit Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((OrgUnit)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetDomainsCompletedEventHandler(object sender, GetDomainsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetDomainsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetDomainsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public Domain[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Domain[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void CreateVisitorRequestCompletedEventHandler(object sender, CreateVisitorRequestCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class CreateVisitorRequestCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal CreateVisitorRequestCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public VisitorRequest Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((VisitorRequest)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void DeleteIssuedVisitorRequestCompletedEventHandler(object sender, DeleteIssuedVisitorRequestCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class DeleteIssuedVisitorRequestCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal DeleteIssuedVisitorRequestCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BaseResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((BaseResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetIssuedVisitorRequestsCompletedEventHandler(object sender, GetIssuedVisitorRequestsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetIssuedVisitorRequestsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetIssuedVisitorRequestsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public VisitorRequest[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((VisitorRequest[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetVisitorRequestsCompletedEventHandler(object sender, GetVisitorRequestsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetVisitorRequestsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetVisitorRequestsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public VisitorRequest[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((VisitorRequest[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetVisitorRequestCompletedEventHandler(object sender, GetVisitorRequestCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetVisitorRequestCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetVisitorRequestCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public VisitorRequest Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((VisitorRequest)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetVisitorRequestWithAuditCompletedEventHandler(object sender, GetVisitorRequestWithAuditCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetVisitorRequestWithAuditCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetVisitorRequestWithAuditCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public VisitorRequestWithAudit Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((VisitorRequestWithAudit)(this.results[0]));
+            }
         }
     }
 }

@@ -9,6 +9,92 @@ namespace BraneRen.IntegrationWebService {
     /// <remarks/>
     public partial class IntegrationService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
+        private System.Threading.SendOrPostCallback SaveVisitorRequestOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback OpenEventHistorySessionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CloseEventHistorySessionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetEventHistoryResultCountOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetEventHistoryResultOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback FindPersonByIdentifierOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback BlockPersonOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UnblockPersonOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CheckRoleOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetPersonScheduleFixesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddPersonScheduleFixOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SavePersonScheduleFixOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeletePersonScheduleFixOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SendHardwareCommandOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetHardwareStateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetHardwareEventsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetHardwareEventsResolvedOperationCompleted;
+        
+        /// <remarks/>
+        public event SaveVisitorRequestCompletedEventHandler SaveVisitorRequestCompleted;
+        
+        /// <remarks/>
+        public event OpenEventHistorySessionCompletedEventHandler OpenEventHistorySessionCompleted;
+        
+        /// <remarks/>
+        public event System.ComponentModel.AsyncCompletedEventHandler CloseEventHistorySessionCompleted;
+        
+        /// <remarks/>
+        public event GetEventHistoryResultCountCompletedEventHandler GetEventHistoryResultCountCompleted;
+        
+        /// <remarks/>
+        public event GetEventHistoryResultCompletedEventHandler GetEventHistoryResultCompleted;
+        
+        /// <remarks/>
+        public event FindPersonByIdentifierCompletedEventHandler FindPersonByIdentifierCompleted;
+        
+        /// <remarks/>
+        public event BlockPersonCompletedEventHandler BlockPersonCompleted;
+        
+        /// <remarks/>
+        public event UnblockPersonCompletedEventHandler UnblockPersonCompleted;
+        
+        /// <remarks/>
+        public event CheckRoleCompletedEventHandler CheckRoleCompleted;
+        
+        /// <remarks/>
+        public event GetPersonScheduleFixesCompletedEventHandler GetPersonScheduleFixesCompleted;
+        
+        /// <remarks/>
+        public event AddPersonScheduleFixCompletedEventHandler AddPersonScheduleFixCompleted;
+        
+        /// <remarks/>
+        public event SavePersonScheduleFixCompletedEventHandler SavePersonScheduleFixCompleted;
+        
+        /// <remarks/>
+        public event DeletePersonScheduleFixCompletedEventHandler DeletePersonScheduleFixCompleted;
+        
+        /// <remarks/>
+        public event SendHardwareCommandCompletedEventHandler SendHardwareCommandCompleted;
+        
+        /// <remarks/>
+        public event GetHardwareStateCompletedEventHandler GetHardwareStateCompleted;
+        
+        /// <remarks/>
+        public event GetHardwareEventsCompletedEventHandler GetHardwareEventsCompleted;
+        
+        /// <remarks/>
+        public event GetHardwareEventsResolvedCompletedEventHandler GetHardwareEventsResolvedCompleted;
+        
+        
         /// <remarks/>
         public void GetVisitorRequestWithAuditAsync(System.Guid sessionID, System.Guid requestID, object userState) {
             if ((this.GetVisitorRequestWithAuditOperationCompleted == null)) {
@@ -557,6 +643,422 @@ namespace BraneRen.IntegrationWebService {
             if ((this.GetHardwareEventsResolvedCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.GetHardwareEventsResolvedCompleted(this, new GetHardwareEventsResolvedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void SaveVisitorRequestCompletedEventHandler(object sender, SaveVisitorRequestCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveVisitorRequestCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SaveVisitorRequestCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BaseResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((BaseResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void OpenEventHistorySessionCompletedEventHandler(object sender, OpenEventHistorySessionCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class OpenEventHistorySessionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal OpenEventHistorySessionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public GuidResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GuidResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetEventHistoryResultCountCompletedEventHandler(object sender, GetEventHistoryResultCountCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetEventHistoryResultCountCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetEventHistoryResultCountCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetEventHistoryResultCompletedEventHandler(object sender, GetEventHistoryResultCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetEventHistoryResultCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetEventHistoryResultCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public EventObject[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((EventObject[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void FindPersonByIdentifierCompletedEventHandler(object sender, FindPersonByIdentifierCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class FindPersonByIdentifierCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal FindPersonByIdentifierCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public Person Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Person)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void BlockPersonCompletedEventHandler(object sender, BlockPersonCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class BlockPersonCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal BlockPersonCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BaseResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((BaseResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void UnblockPersonCompletedEventHandler(object sender, UnblockPersonCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class UnblockPersonCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal UnblockPersonCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BaseResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((BaseResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void CheckRoleCompletedEventHandler(object sender, CheckRoleCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class CheckRoleCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal CheckRoleCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BaseResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((BaseResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetPersonScheduleFixesCompletedEventHandler(object sender, GetPersonScheduleFixesCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetPersonScheduleFixesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetPersonScheduleFixesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public PersonScheduleFix[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((PersonScheduleFix[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void AddPersonScheduleFixCompletedEventHandler(object sender, AddPersonScheduleFixCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class AddPersonScheduleFixCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal AddPersonScheduleFixCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public GuidResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GuidResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void SavePersonScheduleFixCompletedEventHandler(object sender, SavePersonScheduleFixCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SavePersonScheduleFixCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SavePersonScheduleFixCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BaseResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((BaseResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void DeletePersonScheduleFixCompletedEventHandler(object sender, DeletePersonScheduleFixCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class DeletePersonScheduleFixCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal DeletePersonScheduleFixCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BaseResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((BaseResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void SendHardwareCommandCompletedEventHandler(object sender, SendHardwareCommandCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SendHardwareCommandCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SendHardwareCommandCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BaseResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((BaseResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetHardwareStateCompletedEventHandler(object sender, GetHardwareStateCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetHardwareStateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetHardwareStateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public HardwareState[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((HardwareState[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetHardwareEventsCompletedEventHandler(object sender, GetHardwareEventsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetHardwareEventsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetHardwareEventsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetHardwareEventsResolvedCompletedEventHandler(object sender, GetHardwareEventsResolvedCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetHardwareEventsResolvedCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetHardwareEventsResolvedCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string[])(this.results[0]));
             }
         }
     }

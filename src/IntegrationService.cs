@@ -7,6 +7,92 @@ namespace BraneRen.IntegrationWebService {
     
     
     public partial class IntegrationService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        private System.Threading.SendOrPostCallback GetOrgUnitSubItemsHierarhyWithPersonsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetOrgUnitSubItemsHierarhyWithVisitorsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetOrgUnitSubItemsHierarhyWithVehicleOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetPersonOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetPersonIdentifiersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreatePersonOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreateVisitorOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreateVehicleOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback OpenPersonEditingSessionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ClosePersonEditingSessionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SavePersonOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetPersonPhotoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetPersonOrgUnitOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeletePersonOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreateOrgUnitOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback OpenOrgUnitEditingSessionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CloseOrgUnitEditingSessionOperationCompleted;
+        
+        /// <remarks/>
+        public event GetOrgUnitSubItemsHierarhyWithPersonsCompletedEventHandler GetOrgUnitSubItemsHierarhyWithPersonsCompleted;
+        
+        /// <remarks/>
+        public event GetOrgUnitSubItemsHierarhyWithVisitorsCompletedEventHandler GetOrgUnitSubItemsHierarhyWithVisitorsCompleted;
+        
+        /// <remarks/>
+        public event GetOrgUnitSubItemsHierarhyWithVehicleCompletedEventHandler GetOrgUnitSubItemsHierarhyWithVehicleCompleted;
+        
+        /// <remarks/>
+        public event GetPersonCompletedEventHandler GetPersonCompleted;
+        
+        /// <remarks/>
+        public event GetPersonIdentifiersCompletedEventHandler GetPersonIdentifiersCompleted;
+        
+        /// <remarks/>
+        public event CreatePersonCompletedEventHandler CreatePersonCompleted;
+        
+        /// <remarks/>
+        public event CreateVisitorCompletedEventHandler CreateVisitorCompleted;
+        
+        /// <remarks/>
+        public event CreateVehicleCompletedEventHandler CreateVehicleCompleted;
+        
+        /// <remarks/>
+        public event OpenPersonEditingSessionCompletedEventHandler OpenPersonEditingSessionCompleted;
+        
+        /// <remarks/>
+        public event System.ComponentModel.AsyncCompletedEventHandler ClosePersonEditingSessionCompleted;
+        
+        /// <remarks/>
+        public event SavePersonCompletedEventHandler SavePersonCompleted;
+        
+        /// <remarks/>
+        public event SetPersonPhotoCompletedEventHandler SetPersonPhotoCompleted;
+        
+        /// <remarks/>
+        public event SetPersonOrgUnitCompletedEventHandler SetPersonOrgUnitCompleted;
+        
+        /// <remarks/>
+        public event DeletePersonCompletedEventHandler DeletePersonCompleted;
+        
+        /// <remarks/>
+        public event CreateOrgUnitCompletedEventHandler CreateOrgUnitCompleted;
+        
+        /// <remarks/>
+        public event OpenOrgUnitEditingSessionCompletedEventHandler OpenOrgUnitEditingSessionCompleted;
+        
+        /// <remarks/>
+        public event System.ComponentModel.AsyncCompletedEventHandler CloseOrgUnitEditingSessionCompleted;
+        
 
         /// <summary>
         /// Document/literal, wrapped: the request is one element named after the operation, in
@@ -600,6 +686,401 @@ namespace BraneRen.IntegrationWebService {
                 // The handler receives only Error, Cancelled and UserState, since the close has no
                 // result.
                 this.CloseOrgUnitEditingSessionCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        public new void CancelAsync(object userState) {
+            base.CancelAsync(userState);
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetOrgUnitSubItemsHierarhyWithPersonsCompletedEventHandler(object sender, GetOrgUnitSubItemsHierarhyWithPersonsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetOrgUnitSubItemsHierarhyWithPersonsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetOrgUnitSubItemsHierarhyWithPersonsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BaseObject[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((BaseObject[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetOrgUnitSubItemsHierarhyWithVisitorsCompletedEventHandler(object sender, GetOrgUnitSubItemsHierarhyWithVisitorsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetOrgUnitSubItemsHierarhyWithVisitorsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetOrgUnitSubItemsHierarhyWithVisitorsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BaseObject[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((BaseObject[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetOrgUnitSubItemsHierarhyWithVehicleCompletedEventHandler(object sender, GetOrgUnitSubItemsHierarhyWithVehicleCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetOrgUnitSubItemsHierarhyWithVehicleCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetOrgUnitSubItemsHierarhyWithVehicleCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BaseObject[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((BaseObject[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetPersonCompletedEventHandler(object sender, GetPersonCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetPersonCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetPersonCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public PersonWithPhoto Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((PersonWithPhoto)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void GetPersonIdentifiersCompletedEventHandler(object sender, GetPersonIdentifiersCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetPersonIdentifiersCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetPersonIdentifiersCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public Identifier[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Identifier[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void CreatePersonCompletedEventHandler(object sender, CreatePersonCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class CreatePersonCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal CreatePersonCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public GuidResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GuidResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void CreateVisitorCompletedEventHandler(object sender, CreateVisitorCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class CreateVisitorCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal CreateVisitorCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public GuidResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GuidResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void CreateVehicleCompletedEventHandler(object sender, CreateVehicleCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class CreateVehicleCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal CreateVehicleCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public GuidResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GuidResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void OpenPersonEditingSessionCompletedEventHandler(object sender, OpenPersonEditingSessionCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class OpenPersonEditingSessionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal OpenPersonEditingSessionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public GuidResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GuidResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void SavePersonCompletedEventHandler(object sender, SavePersonCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SavePersonCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SavePersonCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BaseResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((BaseResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void SetPersonPhotoCompletedEventHandler(object sender, SetPersonPhotoCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SetPersonPhotoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SetPersonPhotoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BaseResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((BaseResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void SetPersonOrgUnitCompletedEventHandler(object sender, SetPersonOrgUnitCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SetPersonOrgUnitCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SetPersonOrgUnitCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BaseResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((BaseResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void DeletePersonCompletedEventHandler(object sender, DeletePersonCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class DeletePersonCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal DeletePersonCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BaseResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((BaseResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void CreateOrgUnitCompletedEventHandler(object sender, CreateOrgUnitCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class CreateOrgUnitCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal CreateOrgUnitCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public GuidResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GuidResult)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    public delegate void OpenOrgUnitEditingSessionCompletedEventHandler(object sender, OpenOrgUnitEditingSessionCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class OpenOrgUnitEditingSessionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal OpenOrgUnitEditingSessionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public GuidResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GuidResult)(this.results[0]));
             }
         }
     }
