@@ -82,8 +82,15 @@ namespace BraneRen.IntegrationWebService.StandIn {
             }
             context.Response.ContentType = "text/xml; charset=utf-8";
             context.Response.ContentLength64 = reply.Length;
-            context.Response.OutputStream.Write(reply, 0, reply.Length);
-            context.Response.Close();
+            try {
+                context.Response.OutputStream.Write(reply, 0, reply.Length);
+                context.Response.Close();
+            }
+            catch (HttpListenerException) {
+                // The client went away (a cancelled call) before the reply was written.
+            }
+            catch (IOException) {
+            }
         }
 
         byte[] Dispatch(Stream body) {

@@ -81,9 +81,30 @@ namespace BraneRen.IntegrationWebService.StandIn {
             }
         }
 
+        /// <summary>The record an edit session is bound to, or null for an unknown session or a deleted record.</summary>
         Record Edited(Guid personEditSessionID) {
             Guid personID;
-            return this.personEdits.TryGetValue(personEditSessionID, out personID) ? this.records[personID] : null;
+            Record record = null;
+            if (this.personEdits.TryGetValue(personEditSessionID, out personID)) {
+                this.records.TryGetValue(personID, out record);
+            }
+            return record;
+        }
+
+        /// <summary>Binds a new edit session id to a known record.</summary>
+        static GuidResult OpenEdit(Guid sessionID, Dictionary<Guid, Guid> edits, Guid id, bool known, string what) {
+            Login(sessionID);
+            if (!known) {
+                return Failed<GuidResult>("Unknown " + what + " " + id + ".");
+            }
+            Guid edit = Guid.NewGuid();
+            edits.Add(edit, id);
+            return Created(edit);
+        }
+
+        static void CloseEdit(Dictionary<Guid, Guid> edits, Guid editSessionID, string what) {
+            Known(edits, editSessionID, what + " editing session");
+            edits.Remove(editSessionID);
         }
 
         Person[] Find(Func<Record, bool> scope, string lastname, string firstname, string middlename) {
@@ -134,27 +155,24 @@ namespace BraneRen.IntegrationWebService.StandIn {
         }
 
         public GuidResult OpenOrgUnitEditingSession(Guid sessionID, Guid orgUnitID) {
-            Login(sessionID);
-            if (!this.units.ContainsKey(orgUnitID)) {
-                return Failed<GuidResult>("Unknown org unit " + orgUnitID + ".");
-            }
-            Guid edit = Guid.NewGuid();
-            this.orgUnitEdits.Add(edit, orgUnitID);
-            return Created(edit);
+            return OpenEdit(sessionID, this.orgUnitEdits, orgUnitID, this.units.ContainsKey(orgUnitID), "org unit");
         }
 
         public BaseResult SaveOrgUnit(Guid orgUnitEditSessionID, BaseOrgUnit orgUnit) {
             Guid orgUnitID;
-            if (!this.orgUnitEdits.TryGetValue(orgUnitEditSessionID, out orgUnitID)) {
+            OrgUnit unit = null;
+            if (this.orgUnitEdits.TryGetValue(orgUnitEditSessionID, out orgUnitID)) {
+                this.units.TryGetValue(orgUnitID, out unit);
+            }
+            if (unit == null) {
                 return Failed<BaseResult>("Unknown org unit editing session " + orgUnitEditSessionID + ".");
             }
-            this.units[orgUnitID].NAME = orgUnit.NAME;
+            unit.NAME = orgUnit.NAME;
             return Done();
         }
 
         public void CloseOrgUnitEditingSession(Guid orgUnitEditSessionID) {
-            Known(this.orgUnitEdits, orgUnitEditSessionID, "org unit editing session");
-            this.orgUnitEdits.Remove(orgUnitEditSessionID);
+            CloseEdit(this.orgUnitEdits, orgUnitEditSessionID, "org unit");
         }
 
         public BaseResult DeleteOrgUnit(Guid sessionID, Guid orgUnitID) {
@@ -207,13 +225,7 @@ namespace BraneRen.IntegrationWebService.StandIn {
         // Edit a person
 
         public GuidResult OpenPersonEditingSession(Guid sessionID, Guid personID) {
-            Login(sessionID);
-            if (!this.records.ContainsKey(personID)) {
-                return Failed<GuidResult>("Unknown person " + personID + ".");
-            }
-            Guid edit = Guid.NewGuid();
-            this.personEdits.Add(edit, personID);
-            return Created(edit);
+            return OpenEdit(sessionID, this.personEdits, personID, this.records.ContainsKey(personID), "person");
         }
 
         BaseResult Edit(Guid personEditSessionID, Func<Record, BaseResult> change) {
@@ -255,8 +267,7 @@ namespace BraneRen.IntegrationWebService.StandIn {
         }
 
         public void ClosePersonEditingSession(Guid personEditSessionID) {
-            Known(this.personEdits, personEditSessionID, "person editing session");
-            this.personEdits.Remove(personEditSessionID);
+            CloseEdit(this.personEdits, personEditSessionID, "person");
         }
 
         public BaseResult DeletePerson(Guid sessionID, Guid personID) {

@@ -2,18 +2,14 @@ namespace BraneRen.IntegrationWebService.Tests {
     using System;
     using System.Linq;
     using System.Web.Services.Protocols;
+    using BraneRen.IntegrationWebService.StandIn;
     using Xunit;
 
     /// <summary>Jobs 16 and 17: hardware commands and the event history.</summary>
     public class HardwareTests : IClassFixture<StandInFixture> {
 
-        static readonly Guid MainGate = new Guid("a0000000-0000-4000-8000-000000000002");
-        static readonly Guid ServerRoom = new Guid("a0000000-0000-4000-8000-000000000004");
-
-        /// <summary>The stand-in's history field ids (see README).</summary>
-        static readonly Guid TimeField = new Guid("00000000-0000-0000-0000-0000000000e1");
-        static readonly Guid TerritoryField = new Guid("00000000-0000-0000-0000-0000000000e2");
-        static readonly Guid TypeField = new Guid("00000000-0000-0000-0000-0000000000e4");
+        static readonly Guid MainGate = StandInFixture.MainGate;
+        static readonly Guid ServerRoom = StandInFixture.ServerRoom;
 
         readonly IntegrationService service;
         readonly Guid session;
@@ -58,7 +54,7 @@ namespace BraneRen.IntegrationWebService.Tests {
 
             Guid history = this.service.OpenEventHistorySession(this.session, new EventHistoryQueryParams { FROM = before, TO = after, TERRITORIES = new[] { MainGate }, EVENT_TYPES = new[] { 11, 13, 14 } }).VALUE;
             Assert.Equal(2, this.service.GetEventHistoryResultCount(this.session, history));
-            Guid[] fields = { TypeField, TerritoryField, TimeField };
+            Guid[] fields = { StandInService.TypeField, StandInService.TerritoryField, StandInService.TimeField };
             EventObject[] first = this.service.GetEventHistoryResult(this.session, history, fields, 0, 1);
             EventObject[] second = this.service.GetEventHistoryResult(this.session, history, fields, 1, 1);
             Assert.Equal(new object[] { 11, MainGate }, first.Single().VALUES.Take(2));

@@ -21,6 +21,10 @@ namespace BraneRen.IntegrationWebService.Tests {
             return items.Select(i => i is OrgUnit ? ((OrgUnit)i).NAME : ((Person)i).LAST_NAME).OrderBy(n => n).ToArray();
         }
 
+        static string[] FullName(Person person) {
+            return new[] { person.LAST_NAME, person.FIRST_NAME, person.MIDDLE_NAME };
+        }
+
         [Fact]
         public void BrowseListsUnitsBelowAndRecordsOfTheAskedKind() {
             OrgUnit root = this.service.GetRootOrgUnit(this.session);
@@ -61,11 +65,10 @@ namespace BraneRen.IntegrationWebService.Tests {
             Guid vehicle = this.service.CreateVehicle(this.session, new Person { LAST_NAME = "A 001 AA", FIRST_NAME = "Lada", MIDDLE_NAME = "white", ORG_ID = unit }).VALUE;
 
             PersonWithPhoto read = this.service.GetPerson(this.session, person);
-            Assert.Equal(new[] { "Registered", "Maria", "Ivanovna" }, new[] { read.LAST_NAME, read.FIRST_NAME, read.MIDDLE_NAME });
+            Assert.Equal(new[] { "Registered", "Maria", "Ivanovna" }, FullName(read));
             Assert.Equal(unit, read.ORG_ID);
             Assert.Equal("Guest", this.service.GetPerson(this.session, visitor).LAST_NAME);
-            PersonWithPhoto car = this.service.GetPerson(this.session, vehicle);
-            Assert.Equal(new[] { "A 001 AA", "Lada", "white" }, new[] { car.LAST_NAME, car.FIRST_NAME, car.MIDDLE_NAME });
+            Assert.Equal(new[] { "A 001 AA", "Lada", "white" }, FullName(this.service.GetPerson(this.session, vehicle)));
         }
 
         [Fact]
@@ -80,7 +83,7 @@ namespace BraneRen.IntegrationWebService.Tests {
             this.service.ClosePersonEditingSession(edit);
 
             PersonWithPhoto read = this.service.GetPerson(this.session, person);
-            Assert.Equal(new[] { "After", "Vera", "Olegovna" }, new[] { read.LAST_NAME, read.FIRST_NAME, read.MIDDLE_NAME });
+            Assert.Equal(new[] { "After", "Vera", "Olegovna" }, FullName(read));
             Assert.Equal(new byte[] { 1, 2, 3 }, read.PHOTO);
             Assert.Equal(to, read.ORG_ID);
             Assert.False(this.service.SavePerson(edit, new BasePerson { LAST_NAME = "Closed" }).SUCCESS);

@@ -11,8 +11,8 @@ namespace BraneRen.IntegrationWebService.Tests {
         static readonly Guid PersonnelNumber = new Guid("b0000000-0000-4000-8000-000000000001");
         static readonly Guid Position = new Guid("b0000000-0000-4000-8000-000000000002");
         static readonly Guid Hired = new Guid("b0000000-0000-4000-8000-000000000003");
-        static readonly Guid Site = new Guid("a0000000-0000-4000-8000-000000000001");
-        static readonly Guid Office = new Guid("a0000000-0000-4000-8000-000000000003");
+        static readonly Guid Site = StandInFixture.Site;
+        static readonly Guid Office = StandInFixture.Office;
 
         readonly StandInFixture standIn;
         readonly IntegrationService service;

@@ -7,8 +7,8 @@ namespace BraneRen.IntegrationWebService.Tests {
     /// <summary>Jobs 12 to 15: schedules, holidays, access groups and personal schedule fixes.</summary>
     public class ScheduleTests : IClassFixture<StandInFixture> {
 
-        static readonly Guid MainGate = new Guid("a0000000-0000-4000-8000-000000000002");
-        static readonly Guid ServerRoom = new Guid("a0000000-0000-4000-8000-000000000004");
+        static readonly Guid MainGate = StandInFixture.MainGate;
+        static readonly Guid ServerRoom = StandInFixture.ServerRoom;
         static readonly DateTime Monday = new DateTime(2026, 12, 7);
 
         readonly StandInFixture standIn;

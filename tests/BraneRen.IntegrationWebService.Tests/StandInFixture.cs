@@ -11,6 +11,15 @@ namespace BraneRen.IntegrationWebService.Tests {
     /// </summary>
     public sealed class StandInFixture : IDisposable {
 
+        /// <summary>Territory ids from the stand-in's standin-config.xml.</summary>
+        public static readonly Guid Site = new Guid("a0000000-0000-4000-8000-000000000001");
+
+        public static readonly Guid MainGate = new Guid("a0000000-0000-4000-8000-000000000002");
+
+        public static readonly Guid Office = new Guid("a0000000-0000-4000-8000-000000000003");
+
+        public static readonly Guid ServerRoom = new Guid("a0000000-0000-4000-8000-000000000004");
+
         readonly SoapServer server;
 
         public readonly IntegrationService Service;
