@@ -65,6 +65,7 @@ namespace BraneRen.IntegrationWebService.StandIn {
         }
 
         public HardwareState[] GetHardwareState(Guid sessionID, Guid[] territoryIDs) {
+            Login(sessionID);
             return (territoryIDs ?? new Guid[0]).Select(id => {
                 int state;
                 this.hardwareStates.TryGetValue(this.GetTerritory(sessionID, id).ID, out state);
