@@ -110,17 +110,18 @@ namespace BraneRen.IntegrationWebService.StandIn {
                 }
                 Operation operation = this.Find(reader.LocalName);
                 object[] arguments = (object[])operation.Request.Deserialize(reader);
-                object result;
+                // The reply is written under the same lock: it holds the service's live records.
                 lock (this.gate) {
+                    object result;
                     try {
                         result = operation.Method.Invoke(this.service, arguments);
                     }
                     catch (TargetInvocationException e) {
                         throw e.InnerException;
                     }
+                    object[] values = operation.Method.ReturnType == typeof(void) ? new object[0] : new object[] { result };
+                    return Envelope(w => operation.Response.Serialize(w, values));
                 }
-                object[] values = operation.Method.ReturnType == typeof(void) ? new object[0] : new object[] { result };
-                return Envelope(w => operation.Response.Serialize(w, values));
             }
         }
 
