@@ -229,7 +229,7 @@ namespace BraneRen.IntegrationWebService.StandIn {
 
         public BaseResult ActivateVisitorRequest(Guid sessionID, Guid requestID, string cardCode) {
             return this.Move(sessionID, requestID, Accepted, Active, r => {
-                string inUse = this.CardInUse(cardCode, Guid.Empty);
+                string inUse = this.records.ContainsKey(r.Value.VISITOR_ID) ? this.CardInUse(cardCode, Guid.Empty) : "Unknown visitor " + r.Value.VISITOR_ID + ".";
                 if (inUse == null) {
                     this.cards.Add(new Identifier { ID = Guid.NewGuid(), CODE = cardCode, PERSON_ID = r.Value.VISITOR_ID });
                 }

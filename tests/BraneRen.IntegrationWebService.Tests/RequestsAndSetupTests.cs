@@ -102,6 +102,13 @@ namespace BraneRen.IntegrationWebService.Tests {
             VisitorRequest issued = this.NewRequest(visitor, this.standIn.Root, DateTime.Today);
             Assert.True(this.service.DeleteIssuedVisitorRequest(this.session, issued.ID).SUCCESS);
             Assert.Null(this.service.FindVisitorRequest(this.session, issued.NUMBER));
+
+            Guid gone = this.standIn.NewVisitor(this.standIn.Root, "Gone");
+            VisitorRequest orphan = this.NewRequest(gone, this.standIn.Root, DateTime.Today);
+            this.Save(orphan, Accepted);
+            Assert.True(this.service.DeletePerson(this.session, gone).SUCCESS);
+            Assert.False(this.service.ActivateVisitorRequest(this.session, orphan.ID, "orphan-card").SUCCESS);
+            Assert.Null(this.service.FindPersonByIdentifier(this.session, "orphan-card"));
         }
 
         [Fact]
