@@ -1,6 +1,6 @@
 // Stand-in for the integration server (not the vendor's server): no door controller is driven.
-// A hardware command only sets the territory's state and is logged, as a hardware event line and
-// as an event in the history that the history calls read back.
+// A hardware command only sets the territory's state and is logged once, as an event in the
+// history that both the hardware event lines and the history calls read back.
 namespace BraneRen.IntegrationWebService.StandIn {
     using System;
     using System.Collections.Generic;
@@ -22,8 +22,6 @@ namespace BraneRen.IntegrationWebService.StandIn {
         public static readonly Guid TypeField = new Guid("00000000-0000-0000-0000-0000000000e4");
 
         readonly Dictionary<Guid, int> hardwareStates = new Dictionary<Guid, int>();
-        readonly List<string> hardwareEvents = new List<string>();
-        readonly List<string> hardwareEventsResolved = new List<string>();
         readonly List<EventHistoryRecord> history = new List<EventHistoryRecord>();
         readonly Dictionary<Guid, EventHistoryRecord[]> historySessions = new Dictionary<Guid, EventHistoryRecord[]>();
 
@@ -55,12 +53,8 @@ namespace BraneRen.IntegrationWebService.StandIn {
             if (territory == null) {
                 return Failed<BaseResult>("Unknown territory " + territoryID + ".");
             }
-            DateTime now = DateTime.Now;
-            string time = now.ToString("s", CultureInfo.InvariantCulture);
             this.hardwareStates[territoryID] = command;
-            this.hardwareEvents.Add(time + " territory " + territoryID + " command " + command);
-            this.hardwareEventsResolved.Add(time + " territory " + territory.NAME + " command " + command);
-            this.history.Add(new EventHistoryRecord { TIME = now, TERRITORY_ID = territoryID, TYPE = command });
+            this.history.Add(new EventHistoryRecord { TIME = DateTime.Now, TERRITORY_ID = territoryID, TYPE = command });
             return Done();
         }
 
@@ -73,14 +67,19 @@ namespace BraneRen.IntegrationWebService.StandIn {
             }).ToArray();
         }
 
-        public string[] GetHardwareEvents(Guid sessionID, int fromIndex) {
+        /// <summary>The history's events from fromIndex on, as text lines naming each territory as given.</summary>
+        string[] HardwareEvents(Guid sessionID, int fromIndex, Func<Guid, string> territory) {
             Login(sessionID);
-            return this.hardwareEvents.Skip(fromIndex).ToArray();
+            return this.history.Skip(fromIndex)
+                .Select(e => e.TIME.ToString("s", CultureInfo.InvariantCulture) + " territory " + territory(e.TERRITORY_ID) + " command " + e.TYPE).ToArray();
+        }
+
+        public string[] GetHardwareEvents(Guid sessionID, int fromIndex) {
+            return this.HardwareEvents(sessionID, fromIndex, id => id.ToString());
         }
 
         public string[] GetHardwareEventsResolved(Guid sessionID, int fromIndex) {
-            Login(sessionID);
-            return this.hardwareEventsResolved.Skip(fromIndex).ToArray();
+            return this.HardwareEvents(sessionID, fromIndex, id => this.Territories.First(t => t.ID == id).NAME);
         }
 
         // Event history

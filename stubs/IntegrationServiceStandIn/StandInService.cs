@@ -81,14 +81,14 @@ namespace BraneRen.IntegrationWebService.StandIn {
             }
         }
 
-        /// <summary>The record an edit session is bound to, or null for an unknown session or a deleted record.</summary>
-        Record Edited(Guid personEditSessionID) {
-            Guid personID;
-            Record record = null;
-            if (this.personEdits.TryGetValue(personEditSessionID, out personID)) {
-                this.records.TryGetValue(personID, out record);
+        /// <summary>The item an edit session is bound to, or null for an unknown session or a deleted item.</summary>
+        static T Edited<T>(Dictionary<Guid, Guid> edits, Dictionary<Guid, T> items, Guid editSessionID) where T : class {
+            Guid id;
+            T item = null;
+            if (edits.TryGetValue(editSessionID, out id)) {
+                items.TryGetValue(id, out item);
             }
-            return record;
+            return item;
         }
 
         /// <summary>Binds a new edit session id to a known record.</summary>
@@ -159,11 +159,7 @@ namespace BraneRen.IntegrationWebService.StandIn {
         }
 
         public BaseResult SaveOrgUnit(Guid orgUnitEditSessionID, BaseOrgUnit orgUnit) {
-            Guid orgUnitID;
-            OrgUnit unit = null;
-            if (this.orgUnitEdits.TryGetValue(orgUnitEditSessionID, out orgUnitID)) {
-                this.units.TryGetValue(orgUnitID, out unit);
-            }
+            OrgUnit unit = Edited(this.orgUnitEdits, this.units, orgUnitEditSessionID);
             if (unit == null) {
                 return Failed<BaseResult>("Unknown org unit editing session " + orgUnitEditSessionID + ".");
             }
@@ -229,7 +225,7 @@ namespace BraneRen.IntegrationWebService.StandIn {
         }
 
         BaseResult Edit(Guid personEditSessionID, Func<Record, BaseResult> change) {
-            Record record = this.Edited(personEditSessionID);
+            Record record = Edited(this.personEdits, this.records, personEditSessionID);
             if (record == null) {
                 return Failed<BaseResult>("Unknown person editing session " + personEditSessionID + ".");
             }
