@@ -5,7 +5,7 @@ namespace BraneRen.IntegrationWebService.Tests {
     using System.Web.Services.Protocols;
     using Xunit;
 
-    /// <summary>Job 19: calls without blocking.</summary>
+    /// <summary>Calls without blocking.</summary>
     public class AsyncTests : IClassFixture<StandInFixture> {
 
         readonly IntegrationService service;

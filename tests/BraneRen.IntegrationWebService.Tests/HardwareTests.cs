@@ -5,7 +5,7 @@ namespace BraneRen.IntegrationWebService.Tests {
     using BraneRen.IntegrationWebService.StandIn;
     using Xunit;
 
-    /// <summary>Jobs 16 and 17: hardware commands and the event history.</summary>
+    /// <summary>Hardware commands and the event history.</summary>
     public class HardwareTests : IClassFixture<StandInFixture> {
 
         static readonly Guid MainGate = StandInFixture.MainGate;

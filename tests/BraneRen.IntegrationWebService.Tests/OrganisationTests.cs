@@ -4,7 +4,7 @@ namespace BraneRen.IntegrationWebService.Tests {
     using System.Web.Services.Protocols;
     using Xunit;
 
-    /// <summary>Jobs 1 to 8: org units, people, visitors and vehicles, search, cards, blacklist.</summary>
+    /// <summary>Org units, people, visitors and vehicles, search, cards, blacklist.</summary>
     public class OrganisationTests : IClassFixture<StandInFixture> {
 
         readonly StandInFixture standIn;

@@ -3,7 +3,7 @@ namespace BraneRen.IntegrationWebService.Tests {
     using System.Linq;
     using Xunit;
 
-    /// <summary>Jobs 9, 10, 11 and 18: extra fields, visitor requests, territories, domains and roles.</summary>
+    /// <summary>Extra fields, visitor requests, territories, domains and roles.</summary>
     public class RequestsAndSetupTests : IClassFixture<StandInFixture> {
 
         const int Issued = 0, Accepted = 1, Declined = 2, Active = 3, Completed = 4;

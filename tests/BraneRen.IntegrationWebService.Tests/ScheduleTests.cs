@@ -4,7 +4,7 @@ namespace BraneRen.IntegrationWebService.Tests {
     using System.Linq;
     using Xunit;
 
-    /// <summary>Jobs 12 to 15: schedules, holidays, access groups and personal schedule fixes.</summary>
+    /// <summary>Schedules, holidays, access groups and personal schedule fixes.</summary>
     public class ScheduleTests : IClassFixture<StandInFixture> {
 
         static readonly Guid MainGate = StandInFixture.MainGate;
